@@ -24,9 +24,6 @@ public class admobReklam : MonoBehaviour {
             // SMART_BANNER placed at the top. Any change to the size or location has to be made in
             // all eleven blocks to keep the levels consistent.
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            // For a listed scene, this coroutine runs here and again in the matching interstitial
-            // block below. So two polling loops run at once, each with its own request.
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne1");
         }
 
@@ -35,7 +32,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_2" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne2");
         }
 
@@ -44,7 +40,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_3" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne3");
 
         }
@@ -54,7 +49,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_4" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne4");
 
         }        
@@ -63,7 +57,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_5" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne5");
 
         }
@@ -73,7 +66,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_6" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne6");
 
         }
@@ -83,7 +75,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_7" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne7");
 
         }
@@ -93,7 +84,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_8" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne8");
 
         }
@@ -103,7 +93,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_9" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne9");
 
         }
@@ -113,7 +102,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_10" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne10");
 
         }
@@ -122,7 +110,6 @@ public class admobReklam : MonoBehaviour {
         if ( Application.loadedLevelName=="scene 2D_11" )
         {
             AdMob.createBanner("YOUR_BANNER_AD_UNIT_ID","YOUR_BANNER_AD_UNIT_ID",AdMobBanner.SMART_BANNER,AdMobLocation.Top);
-            StartCoroutine (ReklamGetir());
             Debug.Log ("sahne11");
 
         }
@@ -227,10 +214,9 @@ public class admobReklam : MonoBehaviour {
         AdMob.requestInterstital("YOUR_INTERSTITIAL_AD_UNIT_ID", "");
         while (wait) 
         {
-            // The readiness check comes before the wait. Even when the ad turns ready, the display
-            // still happens up to 5 seconds later, after the next wait ends.
-            wait=!AdMob.isInterstitalReady();
+            // The readiness check follows the wait, so a ready ad is shown at that poll.
             yield return new WaitForSeconds (5f);
+            wait=!AdMob.isInterstitalReady();
         }
         // After the loop ends, wait is always false here, so the display always runs once the loop
         // exits.

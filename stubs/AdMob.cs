@@ -11,6 +11,7 @@ public static class AdMob
     public static string banner;          // size and place of the banner shown, such as "SMART_BANNER at Top"
     public static bool interstitialLoaded; // the plugin holds one interstitial at most
     public static int interstitialRequests, interstitialsShown;
+    public static bool loadsAtOnce = true; // false: a requested interstitial stays unready until interstitialLoaded is set
 
     public static void init(string androidPublisherId, string iosPublisherId)
     {
@@ -26,7 +27,7 @@ public static class AdMob
     public static void requestInterstital(string androidUnitId, string iosUnitId)
     {
         interstitialRequests++;
-        interstitialLoaded = true;
+        interstitialLoaded = loadsAtOnce;
         Console.WriteLine("AdMob: interstitial requested");
     }
 
